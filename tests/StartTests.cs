@@ -12,7 +12,7 @@ namespace WindowsApplication1.Tests {
         [Fact]
         public void MainShowsForm1AndSavesSettingsWhenItCloses() {
             object mainForm = null;
-            bool saved = false;
+            bool saved = false, savedWhileOpen = false;
             MySettings.Default.SettingsSaving += (s, e) => saved = true;
             EventHandler closeMainForm = null;
             closeMainForm = (s, e) => {
@@ -20,7 +20,7 @@ namespace WindowsApplication1.Tests {
                     return;
                 Application.Idle -= closeMainForm;
                 mainForm = Application.OpenForms[0];
-                Assert.False(saved);
+                savedWhileOpen = saved;
                 Application.OpenForms[0].Close();
             };
             Application.Idle += closeMainForm;
@@ -28,6 +28,7 @@ namespace WindowsApplication1.Tests {
             MyApplication.Main(new string[0]);
 
             Assert.IsType<Form1>(mainForm);
+            Assert.False(savedWhileOpen);
             Assert.True(saved);
         }
     }

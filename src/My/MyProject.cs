@@ -18,7 +18,7 @@ namespace WindowsApplication1.My {
         }
     }
 
-    internal partial class MyApplication : WindowsFormsApplicationBase {
+    internal class MyApplication : WindowsFormsApplicationBase {
 
         [System.STAThread()]
         [DebuggerHidden()]
