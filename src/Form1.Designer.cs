@@ -78,15 +78,12 @@ namespace WindowsApplication1 {
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                EventHandler value1 = Button1_Click;
-                var tempAssignmentVariable = _Button1;
-                if (tempAssignmentVariable != null) {
-                    tempAssignmentVariable.Click -= value1;
+                if (_Button1 != null) {
+                    _Button1.Click -= Button1_Click;
                 }
                 _Button1 = value;
-                tempAssignmentVariable = _Button1;
-                if (tempAssignmentVariable != null) {
-                    tempAssignmentVariable.Click += value1;
+                if (_Button1 != null) {
+                    _Button1.Click += Button1_Click;
                 }
             }
         }
@@ -100,21 +97,16 @@ namespace WindowsApplication1 {
             [System.Diagnostics.DebuggerNonUserCode()]
             [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
             set {
-                RunWorkerCompletedEventHandler value1 = BackgroundWorker1_RunWorkerCompleted;
-                DoWorkEventHandler value2 = BackgroundWorker1_DoWork;
-                ProgressChangedEventHandler value3 = BackgroundWorker1_ProgressChanged;
-                var tempAssignmentVariable = _BackgroundWorker1;
-                if (tempAssignmentVariable != null) {
-                    tempAssignmentVariable.RunWorkerCompleted -= value1;
-                    tempAssignmentVariable.DoWork -= value2;
-                    tempAssignmentVariable.ProgressChanged -= value3;
+                if (_BackgroundWorker1 != null) {
+                    _BackgroundWorker1.RunWorkerCompleted -= BackgroundWorker1_RunWorkerCompleted;
+                    _BackgroundWorker1.DoWork -= BackgroundWorker1_DoWork;
+                    _BackgroundWorker1.ProgressChanged -= BackgroundWorker1_ProgressChanged;
                 }
                 _BackgroundWorker1 = value;
-                tempAssignmentVariable = _BackgroundWorker1;
-                if (tempAssignmentVariable != null) {
-                    tempAssignmentVariable.RunWorkerCompleted += value1;
-                    tempAssignmentVariable.DoWork += value2;
-                    tempAssignmentVariable.ProgressChanged += value3;
+                if (_BackgroundWorker1 != null) {
+                    _BackgroundWorker1.RunWorkerCompleted += BackgroundWorker1_RunWorkerCompleted;
+                    _BackgroundWorker1.DoWork += BackgroundWorker1_DoWork;
+                    _BackgroundWorker1.ProgressChanged += BackgroundWorker1_ProgressChanged;
                 }
             }
         }
