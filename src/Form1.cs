@@ -1,5 +1,4 @@
 using System.ComponentModel;
-using Microsoft.VisualBasic.CompilerServices;
 using System;
 using System.Windows.Forms;
 
@@ -91,8 +90,6 @@ namespace WindowsApplication1 {
             if (e.Error != null)
                 this.Label1.Text = "エラー:" + e.Error.Message;
             else {
-                // DoWork never sets e.Result, so this converts null, which yields 0.
-                int result = Conversions.ToInteger(e.Result);
                 this.Label1.Text = "帳票を出力しました。";
             }
 
